@@ -11,7 +11,6 @@ namespace zenrelio.LightenedDream.Categories
     /// </summary>
     public static string GetFolderPath()
     {
-      string str;
       // Default folder ends with a backslash, so callers can append file names directly; the
       // configured path is returned as written.
       if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\zenrelio\\LightenedDreamDirectory.ld3"))
@@ -20,11 +19,10 @@ namespace zenrelio.LightenedDream.Categories
         xmlDocument.Load(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\zenrelio\\LightenedDreamDirectory.ld3");
         // An existing folder named in the Directory element wins; otherwise the default is used. A
         // missing Directory element makes this line throw rather than fall back.
-        str = !Directory.Exists(xmlDocument.DocumentElement.SelectSingleNode("Directory").InnerText) ? Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\zenrelio\\" : xmlDocument.DocumentElement.SelectSingleNode("Directory").InnerText;
+        return !Directory.Exists(xmlDocument.DocumentElement.SelectSingleNode("Directory").InnerText) ? Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\zenrelio\\" : xmlDocument.DocumentElement.SelectSingleNode("Directory").InnerText;
       }
       else
-        str = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\zenrelio\\";
-      return str;
+        return Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\zenrelio\\";
     }
   }
 }
